@@ -82,6 +82,16 @@ public class IniFiles
 
     public void WriteNowScanOptions(string section)
     {
+        WriteString(section, "Include Folders", string.Join("|", config.FileSearchConfig.LastIncludeFolders));
+
+        WriteString(section, "Exclude Folders", string.Join("|", config.FileSearchConfig.LastExcludeFolders));
+    }
+
+    public void ReadNowScanOptions(string section)
+    {
+        config.FileSearchConfig.LastIncludeFolders = ReadString(section, "Include Folders", "").Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
+
+        config.FileSearchConfig.LastExcludeFolders = ReadString(section, "Exclude Folders", "").Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
     }
 
     #endregion
