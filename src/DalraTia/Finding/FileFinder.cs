@@ -57,8 +57,7 @@ namespace DalraTia.Finding
         private void InsertIntoGroupsByFilename(string filename, long length)
         {
             //use filename only search method
-            string[] fs = filename.Split('\\');
-            string name = fs.Last().ToLower();
+            string name = Path.GetFileName(filename).ToLower();
             char c = name[0];
 
             switch (c)
@@ -110,15 +109,27 @@ namespace DalraTia.Finding
 
             //Write logging start
             writeLog = config.LoggingConfig.EnableLogging;
-            try
+            if (writeLog)
             {
-                string logFileName = DateTime.Today.ToString("yyyy-M-d");
-                string logDirectory = config.LoggingConfig.LogDirectory;
-                string filePath1 = logDirectory + "\\" + logFileName + ".txt";
-                sw = new StreamWriter(filePath1, true, Encoding.Default);
-            }
-            catch (Exception)
-            {
+                try
+                {
+                    string logFileName = DateTime.Today.ToString("yyyy-M-d");
+                    string logDirectory = config.LoggingConfig.LogDirectory;
+                    int days;
+                    if (config.LoggingConfig.AutoDeletFiles && int.TryParse(config.LoggingConfig.AutoDeleteDays, out days))
+                    {
+                        foreach (string oldLog in Directory.GetFiles(logDirectory, "*.txt"))
+                        {
+                            if (System.IO.File.GetLastWriteTime(oldLog) < DateTime.Now.AddDays(-days))
+                                System.IO.File.Delete(oldLog);
+                        }
+                    }
+                    string filePath1 = logDirectory + "\\" + logFileName + ".txt";
+                    sw = new StreamWriter(filePath1, true, Encoding.Default);
+                }
+                catch (Exception)
+                {
+                }
             }
             //Write logging end
 
@@ -203,7 +214,10 @@ namespace DalraTia.Finding
             if (Form1.stopFlag == true)
                 return;
 
-            var items = from entry in dict orderby entry.Value ascending select entry;
+            var items = from entry in dict
+                        let hash = GetMD5Hash(entry.Key)
+                        orderby entry.Value, hash, Path.GetFileNameWithoutExtension(entry.Key)
+                        select new { entry.Key, entry.Value, Hash = hash };
 
             bool badIdData = false;
 
@@ -222,7 +236,7 @@ namespace DalraTia.Finding
                     break;
                 Form1.StatusText = "Comparing \"" + entry.Key + "\"";
                 currentName = Path.GetFileNameWithoutExtension(entry.Key);
-                currentHash = GetMD5Hash(entry.Key);
+                currentHash = entry.Hash;
 
                 try
                 {
@@ -315,7 +329,7 @@ namespace DalraTia.Finding
             string currentName;
             string currentExtension;
 
-            var items = from entry in dict orderby entry.Key.Split('\\').Last() ascending select entry;
+            var items = from entry in dict orderby Path.GetFileNameWithoutExtension(entry.Key), Path.GetExtension(entry.Key), entry.Value select entry;
             foreach (var entry in items)
             {
                 if (Form1.stopFlag == true)
@@ -446,6 +460,33 @@ namespace DalraTia.Finding
         private void SortMusic(Dictionary<string, List<string>> dict)
         {
             bool IsByArtist = config.FileSearchConfig.MusicTags.ByArtist;
+
+            foreach (var artist in dict)
+            {
+                if (Form1.stopFlag == true)
+                    break;
+                Form1.StatusText = "Comparing \"" + artist.Key + "\"";
+                HaveScannedCounts += artist.Value.Count;
+                if (artist.Value.Count < 2)
+                    continue;
+
+                groupCount++;
+                for (int i = 0; i < artist.Value.Count; i++)
+                {
+                    DuplicateFile file = CreateDuplicateFile(groupCount, artist.Value[i]);
+                    InsertListView(file);
+                    if (i == 0)
+                    {
+                        FindSummary.OriginalFiles++;
+                        FindSummary.OriginalDisk += file.Size;
+                    }
+                    else
+                    {
+                        FindSummary.DuplicatedFiles++;
+                        FindSummary.DuplicatedDisk += file.Size;
+                    }
+                }
+            }
         }
 
         /***
@@ -553,6 +594,10 @@ namespace DalraTia.Finding
                     }
                 }
             }
+            else
+            {
+                SortMusic(musics);
+            }
             progressbarFlag = false;
         }
 
@@ -592,7 +637,7 @@ namespace DalraTia.Finding
                         return;
                     try
                     {
-                        FindAllFiles(root + subInfo.ToString() + "\\");
+                        FindAllFiles(subInfo.FullName + "\\");
                     }
                     catch
                     {
@@ -674,7 +719,11 @@ namespace DalraTia.Finding
                             string year = musicTags.Tag.Year.ToString();
 
                             List<string> recs;
-                            if (musics.TryGetValue(artist, out recs))
+                            if (artist == null)
+                            {
+                                //a file without an artist tag joins no group
+                            }
+                            else if (musics.TryGetValue(artist, out recs))
                             {
                                 recs.Add(info.FullName);
                             }
@@ -706,6 +755,8 @@ namespace DalraTia.Finding
 
         private void NotifyFindEnd()
         {
+            if (sw != null)
+                sw.Close();
 
         }
 
