@@ -160,7 +160,7 @@ namespace DorreVel
                 }
                 this.selectAnyFlag = true;
             }
-            else //some file type = checked
+            else if (e.Item.Checked) //some file type = checked
             {
                 // A specific mask checked while "*.*" is checked unchecks "*.*" and clears the
                 // flag, so later specific checks skip the scan.
