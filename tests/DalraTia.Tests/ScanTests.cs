@@ -196,6 +196,11 @@ namespace DalraTia.Tests
             Assert.Equal(2, Directory.GetFiles(logs).Length);
 
             LoggingConfig.EnableLogging = true;
+            LoggingConfig.LogDirectory = Path.Combine(this.Root, "missing");
+            this.Scan();
+            Assert.Equal(1, FindSummary.FileScanned);
+
+            LoggingConfig.LogDirectory = logs;
             LoggingConfig.AutoDeletFiles = true;
             LoggingConfig.AutoDeleteDays = "2";
             this.Scan();

@@ -109,27 +109,26 @@ namespace DalraTia.Finding
 
             //Write logging start
             writeLog = config.LoggingConfig.EnableLogging;
-            if (writeLog)
+            try
             {
-                try
+                string logFileName = DateTime.Today.ToString("yyyy-M-d");
+                string logDirectory = config.LoggingConfig.LogDirectory;
+                string filePath1 = logDirectory + "\\" + logFileName + ".txt";
+                int days;
+                if (writeLog && config.LoggingConfig.AutoDeletFiles && int.TryParse(config.LoggingConfig.AutoDeleteDays, out days))
                 {
-                    string logFileName = DateTime.Today.ToString("yyyy-M-d");
-                    string logDirectory = config.LoggingConfig.LogDirectory;
-                    int days;
-                    if (config.LoggingConfig.AutoDeletFiles && int.TryParse(config.LoggingConfig.AutoDeleteDays, out days))
+                    foreach (string oldLog in Directory.GetFiles(logDirectory, "*.txt"))
                     {
-                        foreach (string oldLog in Directory.GetFiles(logDirectory, "*.txt"))
-                        {
-                            if (System.IO.File.GetLastWriteTime(oldLog) < DateTime.Now.AddDays(-days))
-                                System.IO.File.Delete(oldLog);
-                        }
+                        if (System.IO.File.GetLastWriteTime(oldLog) < DateTime.Now.AddDays(-days))
+                            System.IO.File.Delete(oldLog);
                     }
-                    string filePath1 = logDirectory + "\\" + logFileName + ".txt";
+                }
+                if (writeLog)
                     sw = new StreamWriter(filePath1, true, Encoding.Default);
-                }
-                catch (Exception)
-                {
-                }
+            }
+            catch (Exception)
+            {
+                writeLog = false;
             }
             //Write logging end
 
