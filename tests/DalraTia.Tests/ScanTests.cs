@@ -67,6 +67,10 @@ namespace DalraTia.Tests
             FileSearchConfig.IncludeExtension = false;
             FileSearchConfig.IncludeFileSize = false;
             Assert.Equal(4, this.Scan().Count);
+
+            // A folder included twice gives its files once, and the scan ends normally.
+            this.Include("c");
+            Assert.Equal(4, this.Scan().Count);
         }
 
         private string WriteMp3(string relative, string artist)
@@ -110,6 +114,13 @@ namespace DalraTia.Tests
             Assert.Equal(4, FindSummary.FileScanned);
             Assert.Equal(1, FindSummary.OriginalFiles);
             Assert.Equal(1, FindSummary.DuplicatedFiles);
+            Assert.Equal(100, this.Get<ProgressBar>("progressBar").Value);
+
+            // Reached twice, the lone file of Artist B still forms no group.
+            this.Include("music");
+            rows = this.Scan();
+            Assert.Equal(new[] { "two.mp3", "one.mp3" }, rows.Cast<ListViewItem>().Select(row => row.Text).ToArray());
+            Assert.Equal(100, this.Get<ProgressBar>("progressBar").Value);
         }
 
         [Fact]

@@ -60,36 +60,41 @@ namespace DalraTia.Finding
             string name = Path.GetFileName(filename).ToLower();
             char c = name[0];
 
-            switch (c)
+            try
             {
-                case 'a': FileGroups[0].Add(filename, length); break;
-                case 'b': FileGroups[1].Add(filename, length); break;
-                case 'c': FileGroups[2].Add(filename, length); break;
-                case 'd': FileGroups[3].Add(filename, length); break;
-                case 'e': FileGroups[4].Add(filename, length); break;
-                case 'f': FileGroups[5].Add(filename, length); break;
-                case 'g': FileGroups[6].Add(filename, length); break;
-                case 'h': FileGroups[7].Add(filename, length); break;
-                case 'i': FileGroups[8].Add(filename, length); break;
-                case 'j': FileGroups[9].Add(filename, length); break;
-                case 'k': FileGroups[10].Add(filename, length); break;
-                case 'l': FileGroups[11].Add(filename, length); break;
-                case 'm': FileGroups[12].Add(filename, length); break;
-                case 'n': FileGroups[13].Add(filename, length); break;
-                case 'o': FileGroups[14].Add(filename, length); break;
-                case 'p': FileGroups[15].Add(filename, length); break;
-                case 'q': FileGroups[16].Add(filename, length); break;
-                case 'r': FileGroups[17].Add(filename, length); break;
-                case 's': FileGroups[18].Add(filename, length); break;
-                case 't': FileGroups[19].Add(filename, length); break;
-                case 'u': FileGroups[20].Add(filename, length); break;
-                case 'v': FileGroups[21].Add(filename, length); break;
-                case 'w': FileGroups[22].Add(filename, length); break;
-                case 'x': FileGroups[23].Add(filename, length); break;
-                case 'y': FileGroups[24].Add(filename, length); break;
-                case 'z': FileGroups[25].Add(filename, length); break;
-                default: FileGroups[26].Add(filename, length); break;
+                switch (c)
+                {
+                    case 'a': FileGroups[0].Add(filename, length); break;
+                    case 'b': FileGroups[1].Add(filename, length); break;
+                    case 'c': FileGroups[2].Add(filename, length); break;
+                    case 'd': FileGroups[3].Add(filename, length); break;
+                    case 'e': FileGroups[4].Add(filename, length); break;
+                    case 'f': FileGroups[5].Add(filename, length); break;
+                    case 'g': FileGroups[6].Add(filename, length); break;
+                    case 'h': FileGroups[7].Add(filename, length); break;
+                    case 'i': FileGroups[8].Add(filename, length); break;
+                    case 'j': FileGroups[9].Add(filename, length); break;
+                    case 'k': FileGroups[10].Add(filename, length); break;
+                    case 'l': FileGroups[11].Add(filename, length); break;
+                    case 'm': FileGroups[12].Add(filename, length); break;
+                    case 'n': FileGroups[13].Add(filename, length); break;
+                    case 'o': FileGroups[14].Add(filename, length); break;
+                    case 'p': FileGroups[15].Add(filename, length); break;
+                    case 'q': FileGroups[16].Add(filename, length); break;
+                    case 'r': FileGroups[17].Add(filename, length); break;
+                    case 's': FileGroups[18].Add(filename, length); break;
+                    case 't': FileGroups[19].Add(filename, length); break;
+                    case 'u': FileGroups[20].Add(filename, length); break;
+                    case 'v': FileGroups[21].Add(filename, length); break;
+                    case 'w': FileGroups[22].Add(filename, length); break;
+                    case 'x': FileGroups[23].Add(filename, length); break;
+                    case 'y': FileGroups[24].Add(filename, length); break;
+                    case 'z': FileGroups[25].Add(filename, length); break;
+                    default: FileGroups[26].Add(filename, length); break;
+                }
             }
+            catch
+            { }
         }
 
         /// <summary>
@@ -186,7 +191,12 @@ namespace DalraTia.Finding
             }
             else if (length > GroupLengths[6])
             {
-                FileGroups[7].Add(filename, length);
+                try
+                {
+                    FileGroups[7].Add(filename, length);
+                }
+                catch
+                { }
             }
             else
             {
@@ -720,11 +730,16 @@ namespace DalraTia.Finding
                             List<string> recs;
                             if (artist == null)
                             {
-                                //a file without an artist tag joins no group
+                                //a file without an artist tag joins no group, but counts as compared
+                                HaveScannedCounts++;
                             }
                             else if (musics.TryGetValue(artist, out recs))
                             {
-                                recs.Add(info.FullName);
+                                //a file reached twice is listed once, and its second reach counts as compared
+                                if (recs.Contains(info.FullName))
+                                    HaveScannedCounts++;
+                                else
+                                    recs.Add(info.FullName);
                             }
                             else
                             {
