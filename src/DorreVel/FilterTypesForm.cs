@@ -80,6 +80,7 @@ namespace DorreVel
                     this.maskListView.Items.Add(new ListViewItem(editForm.MaskText.ToUpper()));
                 }
             }
+            editForm.Dispose();
         }
 
         private void editBtn_Click(object sender, EventArgs e)
@@ -112,6 +113,7 @@ namespace DorreVel
                     this.maskListView.SelectedItems[0].Text = editForm.MaskText.ToUpper();
                 }
             }
+            editForm.Dispose();
         }
 
         /// <summary>
@@ -192,12 +194,12 @@ namespace DorreVel
         private void okBtn_Click(object sender, EventArgs e)
         {
             // Appends to the empty string that the constructor set. Items without a description
-            // add their text with no ";" after it.
+            // add their whole text, also followed by ";".
             foreach (ListViewItem lvi in this.maskListView.CheckedItems)
             {
                 if (!lvi.Text.Contains('|'))
                 {
-                    if (lvi.Text != "None") this.Mask += lvi.Text;
+                    if (lvi.Text != "None") this.Mask += lvi.Text + ";";
                 }
                 else
                 {
