@@ -48,8 +48,7 @@ public class IniFiles
     {
         Byte[] Buffer = new Byte[65535];
         int bufLen = GetPrivateProfileString(Section, Ident, Default, Buffer, Buffer.GetUpperBound(0), FileName);
-        string s = Encoding.GetEncoding(0).GetString(Buffer);
-        s = s.Substring(0, bufLen);
+        string s = Encoding.GetEncoding(0).GetString(Buffer, 0, bufLen);
         return s.Trim();
     }
     
