@@ -71,7 +71,7 @@ namespace DorreVel
             this.label1.Name = "label1";
             this.label1.Size = new Size(167, 12);
             this.label1.TabIndex = 0;
-            this.label1.Text = "Rename Files with a Postfix";
+            this.label1.Text = "Rename Files with a Prefix:";
             // 
             // fixBox
             // 
