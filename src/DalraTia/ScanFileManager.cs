@@ -55,6 +55,7 @@ namespace DalraTia
                     WinShell.SHCONTF.FOLDERS, out junk) == 0)
             {
                 IDEnum = (WinShell.IEnumIDList)Marshal.GetObjectForIUnknown(junk);
+                Marshal.Release(junk);
                 IntPtr element;
                 int fetched;
                 while (IDEnum.Next(1, out element,
