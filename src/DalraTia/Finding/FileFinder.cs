@@ -338,7 +338,7 @@ namespace DalraTia.Finding
             string currentName;
             string currentExtension;
 
-            var items = from entry in dict orderby Path.GetFileNameWithoutExtension(entry.Key), Path.GetExtension(entry.Key), entry.Value select entry;
+            var items = from entry in dict orderby Path.GetFileNameWithoutExtension(entry.Key), config.FileSearchConfig.IncludeExtension ? Path.GetExtension(entry.Key) : "", entry.Value select entry;
             foreach (var entry in items)
             {
                 if (Form1.stopFlag == true)
@@ -720,7 +720,16 @@ namespace DalraTia.Finding
                         }
                         if (config.FileSearchConfig.MusicTagsComparison)
                         {
-                            TagLib.File musicTags = TagLib.File.Create(info.FullName);
+                            TagLib.File musicTags;
+                            try
+                            {
+                                musicTags = TagLib.File.Create(info.FullName);
+                            }
+                            catch (Exception)
+                            {
+                                //a file whose tags can't be read is skipped like a file that isn't music
+                                continue;
+                            }
                             string title = musicTags.Tag.Title;
                             string artist = musicTags.Tag.JoinedArtists;
                             string album = musicTags.Tag.Title;
@@ -800,7 +809,6 @@ namespace DalraTia.Finding
             {
                 oFileStream = GetFileStream(pathName);
                 arrbytHashValue = oMD5Hasher.ComputeHash(oFileStream);
-                oFileStream.Close();
 
                 strHashData = BitConverter.ToString(arrbytHashValue);
                 strHashData = strHashData.Replace("-", "");
@@ -808,6 +816,11 @@ namespace DalraTia.Finding
             }
             catch (Exception)
             {
+            }
+            finally
+            {
+                if (oFileStream != null)
+                    oFileStream.Close();
             }
             return strResult;
         }
