@@ -27,12 +27,14 @@ namespace DalraTia.Tests
                 pdf.Checked = true;
                 text.Checked = true;
                 Assert.Equal(new[] { pdf, text }, items.Where(item => item.Checked));
+                // A mask added without a description, as Add stores it, gets its ";" too.
+                Get<ListView>(masks, "maskListView").Items.Add("*.LOG").Checked = true;
 
                 Get<Button>(masks, "okBtn").PerformClick();
-                Assert.Equal("*.pdf;*.TXT;*.RTF;", masks.Mask);
+                Assert.Equal("*.pdf;*.TXT;*.RTF;*.LOG;", masks.Mask);
                 this.Form.setMask(true, masks.Mask);
             }
-            Assert.Equal(new[] { ".PDF", ".TXT", ".RTF" }, this.Form.getFilters().IncludeFileType);
+            Assert.Equal(new[] { ".PDF", ".TXT", ".RTF", ".LOG" }, this.Form.getFilters().IncludeFileType);
             this.Form.setMask(false, "*.*;");
             Assert.Equal(new[] { "." }, this.Form.getFilters().ExcludeFileType);
             this.Form.setMask(true, "");
@@ -71,7 +73,8 @@ namespace DalraTia.Tests
                 options.Show();
                 Get<RadioButton>(options, "fastScanChk").Checked = true;
                 Get<CheckBox>(options, "loggingChk").Checked = true;
-                Get<TextBox>(options, "logDirectory").Text = "/tmp/logs";
+                // A folder with a non-ASCII name is read back whole.
+                Get<TextBox>(options, "logDirectory").Text = "/tmp/logs-é";
                 Get<TextBox>(options, "days").Text = "7";
                 Get<Button>(options, "button2").PerformClick();
             }
@@ -81,7 +84,7 @@ namespace DalraTia.Tests
             Assert.True(FileSearchConfig.FastScan);
             Assert.False(FileSearchConfig.Md5FileSizeCheck);
             Assert.True(LoggingConfig.EnableLogging);
-            Assert.Equal("/tmp/logs", LoggingConfig.LogDirectory);
+            Assert.Equal("/tmp/logs-é", LoggingConfig.LogDirectory);
             Assert.Equal("7", LoggingConfig.AutoDeleteDays);
 
             using (SettingForm options = new SettingForm())

@@ -54,6 +54,7 @@ namespace DalraTia.Tests
             this.Write("b/report.txt", "abcd");
             this.Write("c/report.txt", "abc");
             this.Write("c/report.doc", "abc");
+            this.Write("c/report.zip", "abc");
             this.Include("a");
             this.Include("b");
             this.Include("c");
@@ -64,13 +65,15 @@ namespace DalraTia.Tests
             Assert.Equal(new[] { "1:report.txt", "1:report.txt" }, Names(this.Scan()));
             Assert.Equal(3, FindSummary.DuplicatedDisk);
 
+            // Without the extension, files of one size are compared even when another extension sorts between them.
             FileSearchConfig.IncludeExtension = false;
-            FileSearchConfig.IncludeFileSize = false;
             Assert.Equal(4, this.Scan().Count);
+            FileSearchConfig.IncludeFileSize = false;
+            Assert.Equal(5, this.Scan().Count);
 
             // A folder included twice gives its files once, and the scan ends normally.
             this.Include("c");
-            Assert.Equal(4, this.Scan().Count);
+            Assert.Equal(5, this.Scan().Count);
         }
 
         private string WriteMp3(string relative, string artist)
@@ -105,6 +108,7 @@ namespace DalraTia.Tests
             this.WriteMp3("music/untagged.mp3", null);
             this.WriteMp3("music/sub/two.mp3", "Artist A");
             this.WriteMp3("music/three.mp3", "Artist B");
+            this.Write("music/broken.mp3", "tags can't be read");
             this.Write("music/notes.txt", "Artist A");
             this.Include("music");
 
