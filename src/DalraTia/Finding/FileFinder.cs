@@ -118,7 +118,7 @@ namespace DalraTia.Finding
             {
                 string logFileName = DateTime.Today.ToString("yyyy-M-d");
                 string logDirectory = config.LoggingConfig.LogDirectory;
-                string filePath1 = logDirectory + "\\" + logFileName + ".txt";
+                string logFilePath = logDirectory + "\\" + logFileName + ".txt";
                 int days;
                 if (writeLog && config.LoggingConfig.AutoDeletFiles && int.TryParse(config.LoggingConfig.AutoDeleteDays, out days))
                 {
@@ -129,7 +129,7 @@ namespace DalraTia.Finding
                     }
                 }
                 if (writeLog)
-                    sw = new StreamWriter(filePath1, true, Encoding.Default);
+                    sw = new StreamWriter(logFilePath, true, Encoding.Default);
             }
             catch (Exception)
             {
@@ -218,7 +218,7 @@ namespace DalraTia.Finding
         /// <summary>
         /// Sort groups
         /// </summary>
-        private void SorGroups(Dictionary<string, long> dict)
+        private void SortGroups(Dictionary<string, long> dict)
         {
             if (Form1.stopFlag == true)
                 return;
@@ -228,7 +228,7 @@ namespace DalraTia.Finding
                         orderby entry.Value, hash, Path.GetFileNameWithoutExtension(entry.Key)
                         select new { entry.Key, entry.Value, Hash = hash };
 
-            bool badIdData = false;
+            bool newGroup = false;
 
             string lastPath = null;
             string lastName = null;
@@ -262,11 +262,11 @@ namespace DalraTia.Finding
                                 {
                                     if (Form1.stopFlag == true)
                                         break;
-                                    if (badIdData)
+                                    if (newGroup)
                                     {
                                         groupCount++;
                                         InsertListView(CreateDuplicateFile(groupCount, lastLength, lastPath));
-                                        badIdData = false;
+                                        newGroup = false;
                                         FindSummary.OriginalFiles++;
                                         FindSummary.OriginalDisk += lastLength;
                                     }
@@ -280,18 +280,18 @@ namespace DalraTia.Finding
                                     lastLength = entry.Value;
                                     lastName = currentName;
                                     md5hash = currentHash;
-                                    badIdData = true;
+                                    newGroup = true;
                                 }
                             }
                             else
                             {
                                 if (Form1.stopFlag == true)
                                     break;
-                                if (badIdData)
+                                if (newGroup)
                                 {
                                     groupCount++;
                                     InsertListView(CreateDuplicateFile(groupCount, lastLength, lastPath));
-                                    badIdData = false;
+                                    newGroup = false;
                                     FindSummary.OriginalFiles++;
                                     FindSummary.OriginalDisk += lastLength;
                                 }
@@ -306,7 +306,7 @@ namespace DalraTia.Finding
                             lastLength = entry.Value;
                             lastName = currentName;
                             md5hash = currentHash;
-                            badIdData = true;
+                            newGroup = true;
                         }
                     }
                     else//size not duplicated 
@@ -315,7 +315,7 @@ namespace DalraTia.Finding
                         lastLength = entry.Value;
                         lastName = currentName;
                         md5hash = currentHash;
-                        badIdData = true;
+                        newGroup = true;
                     }
                 }
                 catch (Exception ex)
@@ -326,9 +326,9 @@ namespace DalraTia.Finding
             }
         }
 
-        private void SorGroupsFilenameOnly(Dictionary<string, long> dict)// filename only search
+        private void SortGroupsFilenameOnly(Dictionary<string, long> dict)// filename only search
         {
-            bool badIdData = false;
+            bool newGroup = false;
 
             string lastPath = null;
             string lastName = null;
@@ -362,11 +362,11 @@ namespace DalraTia.Finding
                                 {
                                     if (entry.Value == lastLength)
                                     {
-                                        if (badIdData)
+                                        if (newGroup)
                                         {
                                             groupCount++;
                                             InsertListView(CreateDuplicateFile(groupCount, lastLength, lastPath));
-                                            badIdData = false;
+                                            newGroup = false;
                                             FindSummary.OriginalFiles++;
                                             FindSummary.OriginalDisk += lastLength;
                                         }
@@ -376,7 +376,7 @@ namespace DalraTia.Finding
                                     }
                                     else
                                     {
-                                        badIdData = true;
+                                        newGroup = true;
                                         lastName = currentName;
                                         lastExtension = currentExtension;
                                         lastLength = entry.Value;
@@ -385,11 +385,11 @@ namespace DalraTia.Finding
                                 }
                                 else//skip file size check, filename is eqaul
                                 {
-                                    if (badIdData)
+                                    if (newGroup)
                                     {
                                         groupCount++;
                                         InsertListView(CreateDuplicateFile(groupCount, lastLength, lastPath));
-                                        badIdData = false;
+                                        newGroup = false;
                                         FindSummary.OriginalFiles++;
                                         FindSummary.OriginalDisk += lastLength;
                                     }
@@ -401,7 +401,7 @@ namespace DalraTia.Finding
                             }
                             else
                             {
-                                badIdData = true;
+                                newGroup = true;
                                 lastName = currentName;
                                 lastExtension = currentExtension;
                                 lastLength = entry.Value;
@@ -412,11 +412,11 @@ namespace DalraTia.Finding
                         {
                             if (entry.Value == lastLength)//if size match
                             {
-                                if (badIdData)
+                                if (newGroup)
                                 {
                                     groupCount++;
                                     InsertListView(CreateDuplicateFile(groupCount, lastLength, lastPath));
-                                    badIdData = false;
+                                    newGroup = false;
                                     FindSummary.OriginalFiles++;
                                     FindSummary.OriginalDisk += lastLength;
                                 }
@@ -427,7 +427,7 @@ namespace DalraTia.Finding
                             }
                             else
                             {//file size dont match
-                                badIdData = true;
+                                newGroup = true;
                                 lastName = currentName;
                                 lastExtension = currentExtension;
                                 lastLength = entry.Value;
@@ -436,11 +436,11 @@ namespace DalraTia.Finding
                         }
                         else
                         {//filename only search
-                            if (badIdData)
+                            if (newGroup)
                             {
                                 groupCount++;
                                 InsertListView(CreateDuplicateFile(groupCount, lastLength, lastPath));
-                                badIdData = false;
+                                newGroup = false;
                                 FindSummary.OriginalFiles++;
                                 FindSummary.OriginalDisk += lastLength;
                             }
@@ -452,7 +452,7 @@ namespace DalraTia.Finding
                     }
                     else//name not match
                     {
-                        badIdData = true;
+                        newGroup = true;
                         lastName = currentName;
                         lastExtension = currentExtension;
                         lastLength = entry.Value;
@@ -589,11 +589,11 @@ namespace DalraTia.Finding
                         {
                             if (config.FileSearchConfig.Md5FileSizeCheck)
                             {
-                                SorGroups(FileGroup);
+                                SortGroups(FileGroup);
                             }
                             if (config.FileSearchConfig.FastScan)
                             {
-                                SorGroupsFilenameOnly(FileGroup);
+                                SortGroupsFilenameOnly(FileGroup);
                             }
                         }
                         catch
