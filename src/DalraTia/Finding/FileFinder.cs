@@ -106,8 +106,6 @@ namespace DalraTia.Finding
             if (filters == null)
                 throw new ArgumentNullException("filters");
 
-            bool findFileName = config.FileSearchConfig.FastScan;
-
             waitFlag = true;
             progressbarFlag = false;
             groupCount = 0;
@@ -146,10 +144,7 @@ namespace DalraTia.Finding
         }
         private void InitGroups()
         {
-            bool FuzzyCheck = config.FileSearchConfig.Md5FileSizeCheck;
-            bool fastScan = config.FileSearchConfig.FastScan;
-
-            if (FuzzyCheck)
+            if (config.FileSearchConfig.Md5FileSizeCheck)
             {
                 int len = GroupLengths.Length + 1;
                 FileGroups = new Dictionary<string, long>[len];
@@ -158,7 +153,7 @@ namespace DalraTia.Finding
                     FileGroups[i] = new Dictionary<string, long>();
                 }
             }
-            else if (fastScan)
+            else if (config.FileSearchConfig.FastScan)
             {
                 FileGroups = new Dictionary<string, long>[27];
                 for (int i = 0; i < 27; i++)
@@ -468,8 +463,6 @@ namespace DalraTia.Finding
 
         private void SortMusic(Dictionary<string, List<string>> dict)
         {
-            bool IsByArtist = config.FileSearchConfig.MusicTags.ByArtist;
-
             foreach (var artist in dict)
             {
                 if (Form1.stopFlag == true)
@@ -730,11 +723,7 @@ namespace DalraTia.Finding
                                 //a file whose tags can't be read is skipped like a file that isn't music
                                 continue;
                             }
-                            string title = musicTags.Tag.Title;
                             string artist = musicTags.Tag.JoinedArtists;
-                            string album = musicTags.Tag.Title;
-                            string track = musicTags.Tag.Track.ToString();
-                            string year = musicTags.Tag.Year.ToString();
 
                             List<string> recs;
                             if (artist == null)
