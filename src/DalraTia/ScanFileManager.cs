@@ -27,11 +27,11 @@ namespace DalraTia
         // Make Directory Tree
         public void scan(System.Windows.Forms.TreeView scantree)
         {
-            IntPtr junk;
-            iDeskTop = WinShell.API.GetDesktopFolder(out junk);
+            IntPtr desktopPidl;
+            iDeskTop = WinShell.API.GetDesktopFolder(out desktopPidl);
             System.Windows.Forms.TreeNode root;
             root = new System.Windows.Forms.TreeNode("Desktop");
-            root.Tag = new WinShell.ShellItem(junk, iDeskTop);
+            root.Tag = new WinShell.ShellItem(desktopPidl, iDeskTop);
             root.Nodes.Add("...");
             scantree.Nodes.Add(root);
             root.Expand();
@@ -50,12 +50,12 @@ namespace DalraTia
             WinShell.IShellFolder
             CurrentFolder = ItemClicked.ShellFolder;
             WinShell.IEnumIDList IDEnum = null;
-            IntPtr junk = IntPtr.Zero;
+            IntPtr enumPtr = IntPtr.Zero;
             if (CurrentFolder.EnumObjects(frm.Handle,
-                    WinShell.SHCONTF.FOLDERS, out junk) == 0)
+                    WinShell.SHCONTF.FOLDERS, out enumPtr) == 0)
             {
-                IDEnum = (WinShell.IEnumIDList)Marshal.GetObjectForIUnknown(junk);
-                Marshal.Release(junk);
+                IDEnum = (WinShell.IEnumIDList)Marshal.GetObjectForIUnknown(enumPtr);
+                Marshal.Release(enumPtr);
                 IntPtr element;
                 int fetched;
                 while (IDEnum.Next(1, out element,
@@ -80,12 +80,11 @@ namespace DalraTia
         public string GetAbsolutePath(System.Windows.Forms.TreeNode currentNode)
         {
             string AbsolutePath;
-            WinShell.ShellItem Item = (WinShell.ShellItem)currentNode.Tag;
             if (currentNode.Parent != null)
             {
-                WinShell.IShellFolder T
+                WinShell.IShellFolder ParentFolder
                     = ((WinShell.ShellItem)currentNode.Parent.Tag).ShellFolder;
-                AbsolutePath = WinShell.API.GetPathByIShell(T,
+                AbsolutePath = WinShell.API.GetPathByIShell(ParentFolder,
                         ((WinShell.ShellItem)currentNode.Tag).PIDL);
             }
             else
