@@ -229,19 +229,18 @@ namespace DorreVel
         /// </summary>
         private string newName(string name)
         {
-            string str = name;
-            string str2 = "";
+            string result = "";
             if (this.prefixChoose.Checked)
             {
-                str2 = this.fixBox.Text + str;
+                result = this.fixBox.Text + name;
             }
             if (this.postfixChoose.Checked)
             {
                 // GetFileNameWithoutExtension drops any directory part, so this result is a bare
                 // file name.
-                str2 = Path.GetFileNameWithoutExtension(str) + this.fixBox.Text + Path.GetExtension(str);
+                result = Path.GetFileNameWithoutExtension(name) + this.fixBox.Text + Path.GetExtension(name);
             }
-            return str2;
+            return result;
         }
 
         /// <summary>
@@ -249,17 +248,17 @@ namespace DorreVel
         /// </summary>
         private void sureBtn_Click(object sender, EventArgs e)
         {
-            string[] strArray = new string[2];
-            strArray[0] = this.fixBox.Text;
+            string[] fixName = new string[2];
+            fixName[0] = this.fixBox.Text;
             if (this.prefixChoose.Checked)
             {
-                strArray[1] = "pre";
+                fixName[1] = "pre";
             }
             if (this.postfixChoose.Checked)
             {
-                strArray[1] = "post";
+                fixName[1] = "post";
             }
-            this.FixName = strArray;
+            this.FixName = fixName;
             base.Close();
         }
     }
