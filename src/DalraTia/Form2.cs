@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DorreVel;
 
 namespace DalraTia
 {
@@ -25,10 +26,10 @@ namespace DalraTia
         public Form2()
         {
             this.InitializeComponent();
-            this.name.Text = "DalraTia";
-            this.version.Text = "5.6.2";
+            this.name.Text = SiteInfo.Title;
+            this.version.Text = SiteInfo.Version;
             this.website.Text = "http://www.vendor-site.example";
-            this.copyright.Text = "Copyright © DalraTia 2007-2013";
+            this.copyright.Text = SiteInfo.Copyright;
         }
 
         private void website_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

@@ -49,7 +49,7 @@ namespace DorreVel
             }
             // Only this exact title gets the "Any File|*.*" entry. Any other title gets "None",
             // which okBtn_Click never adds to Mask.
-            if (title == "Please select file masks")
+            if (title == Constants.SelectInclude)
             {
                 this.maskListView.Items.Add(new ListViewItem("Any File|*.*"));
             }
